@@ -1,0 +1,113 @@
+using System.Xml;
+using System.Xml.Linq;
+using NationalInstruments.Compiler;
+using NationalInstruments.Core;
+using NationalInstruments.DynamicProperties;
+using NationalInstruments.SourceModel;
+using NationalInstruments.SourceModel.Persistence;
+using NationalInstruments.DAQmx.VI.Persistence;
+
+namespace NationalInstruments.DAQmx.VI.SourceModel
+{
+    /// <summary>
+    /// The node to get calibration adjustment points for a C Series device..
+    /// </summary>
+    public class GetCSeriesCalibrationAdjustmentPointsNode : DAQmxMethodCall
+    {
+        /// <summary>
+        /// Name of the Xml element.
+        /// </summary>
+        private const string ElementName = "GetCSeriesCalibrationAdjustmentPoints";
+
+        /// <summary>
+        /// Zero is the first member of the variant enum, which need not match the persisted
+        /// default.
+        /// </summary>
+        private GetCSeriesCalibrationAdjustmentPointsNodeInstances.Instance nodeInstance = 0;
+
+        #region Setup and Persistence
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        protected GetCSeriesCalibrationAdjustmentPointsNode()
+        {
+            // Target must be set at construction so that a new, unparsed node already points at a
+            // valid implementation.
+            Target = CreateQualifiedName(GetCSeriesCalibrationAdjustmentPointsNodeInstances.GetImplementation(nodeInstance).NotLocalized());
+        }
+
+        /// <inheritdoc />
+        public override XName XmlElementName => XName.Get(ElementName, XmlNamespaces.DAQmxXNamespace);
+        /// <inheritdoc />
+        public override string SpecificKind => SourceModelUtility.GetInstanceName(ElementName, nodeInstance.ToString());
+
+        internal GetCSeriesCalibrationAdjustmentPointsNodeInstances.Instance NodeInstance
+        {
+            get => nodeInstance;
+            set
+            {
+                // Skipping equal values keeps undo history free of no-op entries and avoids
+                // rebuilding Target.
+                if (value != nodeInstance)
+                {
+                    var oldValue = nodeInstance;
+                    nodeInstance = value;
+                    // Target is recomputed before the undo item is enlisted, so the new
+                    // implementation is already in place when the transaction records the change.
+                    Target = CreateQualifiedName(GetCSeriesCalibrationAdjustmentPointsNodeInstances.GetImplementation(nodeInstance).NotLocalized());
+                    // The undo action restores only the field, not Target.
+                    TransactionRecruiter.EnlistPropertyItem(this, "Instance", oldValue, value, (v, _) => nodeInstance = v, TransactionHints.Semantic);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Factory method used by the persistence framework.
+        /// </summary>
+        /// <param name="elementCreateInfo">Element creation information.</param>
+        /// <returns>New instance.</returns>
+        [XmlParserFactoryMethod(ElementName, XmlNamespaces.DAQmxXNamespace)]
+        public static GetCSeriesCalibrationAdjustmentPointsNode Create(IElementCreateInfo elementCreateInfo)
+        {
+            var element = new GetCSeriesCalibrationAdjustmentPointsNode();
+            element.Init(elementCreateInfo);
+            return element;
+        }
+
+        /// <inheritdoc />
+        internal override string GetResourcePath()
+        {
+            return GetCSeriesCalibrationAdjustmentPointsNodeInstances.GetIcon(nodeInstance);
+        }
+
+        /// <inheritdoc />
+        protected override void Init(IElementCreateInfo info)
+        {
+            base.Init(info);
+
+            // During parsing the dynamic property setter writes the field directly and leaves
+            // Target alone, so a fixup after parsing rebuilds it from the loaded variant.
+            if (info.ForParse)
+                info.FixupRegistrar.RegisterPostParseFixup(this, (element, services) => PostParseFixup((GetCSeriesCalibrationAdjustmentPointsNode)element));
+        }
+
+        private static void PostParseFixup(GetCSeriesCalibrationAdjustmentPointsNode node)
+        {
+            // This runs after all properties are read, so the target matches the saved variant,
+            // not the constructor default.
+            node.Target = CreateQualifiedName(GetCSeriesCalibrationAdjustmentPointsNodeInstances.GetImplementation(node.nodeInstance).NotLocalized());
+        }
+        #endregion
+
+        #region Dynamic Properties
+        /// <summary>
+        /// The default value given here decides what is written or omitted on save; changing it
+        /// alters how older files load.
+        /// </summary>
+        internal static readonly PropertySymbol NodeInstancePropertySymbol = ExposeStaticProperty("Instance", (GetCSeriesCalibrationAdjustmentPointsNode obj) => obj.nodeInstance,
+            (obj, value) => obj.nodeInstance = (GetCSeriesCalibrationAdjustmentPointsNodeInstances.Instance)value,
+            PropertySerializers.CreateEnumSerializer<GetCSeriesCalibrationAdjustmentPointsNodeInstances.Instance>(),
+            GetCSeriesCalibrationAdjustmentPointsNodeInstances.Instance.GetCSeriesCalibrationAdjustmentPoints9201);
+        #endregion
+    }
+}
