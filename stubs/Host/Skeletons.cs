@@ -1,0 +1,20 @@
+// Stand-in contract types of the host's exports, filled with their members by the parts that use them.
+namespace NationalInstruments.SourceModel.Envoys
+{
+    /// <summary>
+    /// Creates a service for an envoy. Its members come with the I/O name provider.
+    /// </summary>
+    public abstract class EnvoyServiceFactory
+    {
+    }
+}
+
+namespace NationalInstruments.Design
+{
+    /// <summary>
+    /// Maps models to their view models. Its members come with the diagram view models.
+    /// </summary>
+    public abstract class ViewModelProvider
+    {
+    }
+}
