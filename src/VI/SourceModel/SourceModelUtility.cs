@@ -1,7 +1,5 @@
 using NationalInstruments.Composition;
 using NationalInstruments.ExecutionFramework;
-using NationalInstruments.Instrumentation.Library;
-using NationalInstruments.MocCommon.Monitoring;
 
 namespace NationalInstruments.DAQmx.VI.SourceModel
 {
