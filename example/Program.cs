@@ -1,26 +1,41 @@
 // The start: a program as small as the host's own start. It composes the plug-in with the host
-// stand-in and prints what the host would take from it.
+// stand-in and runs, from its command line, what the host would ask of the plug-in.
 using System;
-using System.ComponentModel.Composition;
+using System.Collections.Generic;
 using System.Linq;
 using NationalInstruments.Composition;
 using NationalInstruments.Core;
 using NationalInstruments.DAQmx.Resources;
 
-internal static class Program
+internal static partial class Program
 {
     private static int Main(string[] args)
     {
         using var host = new CompositionHost(typeof(ModelResources).Assembly);
+        var verb = args.Length > 0 ? args[0] : "parts";
+        var rest = args.Skip(1).ToArray();
+        switch (verb)
+        {
+            case "parts":
+                PrintParts(host);
+                return 0;
+            default:
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts");
+                return 2;
+        }
+    }
+
+    /// <summary>Prints every part the host composed and a string looked up through the plug-in's resources.</summary>
+    private static void PrintParts(CompositionHost host)
+    {
         Console.WriteLine("Composed parts:");
         foreach (var part in host.ComposeAll())
         {
             Console.WriteLine($"  {part.PartType.FullName} as {part.Contract}");
         }
 
-        var resources = host.Container.GetExports<IAssemblyResources, System.Collections.Generic.IDictionary<string, object>>()
+        var resources = host.Container.GetExports<IAssemblyResources, IDictionary<string, object>>()
             .Single(e => (string)e.Metadata["AssemblyName"] == "NationalInstruments.DAQmx.Plugin").Value.GetResources();
         Console.WriteLine($"String ComponentStatus_MessageTitle: {resources.GetString("ComponentStatus_MessageTitle")}");
-        return 0;
     }
 }
