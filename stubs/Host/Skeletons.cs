@@ -1,14 +1,4 @@
 // Stand-in contract types of the host's exports, filled with their members by the parts that use them.
-namespace NationalInstruments.SourceModel.Envoys
-{
-    /// <summary>
-    /// Creates a service for an envoy. Its members come with the I/O name provider.
-    /// </summary>
-    public abstract class EnvoyServiceFactory
-    {
-    }
-}
-
 namespace NationalInstruments.Design
 {
     /// <summary>

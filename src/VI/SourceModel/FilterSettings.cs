@@ -6,7 +6,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
     /// <summary>
     /// Enumeration of digital channel type filter values.
     /// </summary>
-    enum DigitalChannelFilterOptions : uint
+    enum DigitalChannelFilterOptions
     {
         /// <summary>
         /// These are stored as an int under DigitalChannelTypeKey, so members must keep their
