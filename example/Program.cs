@@ -19,8 +19,9 @@ internal static partial class Program
             case "parts":
                 PrintParts(host);
                 return 0;
+            case "status": PrintStatus(host); return 0;
             default:
-                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts");
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status");
                 return 2;
         }
     }

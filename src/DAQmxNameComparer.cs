@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Orders strings the way Windows Explorer does, so digit runs compare as numbers.
 /// </summary>
-class NaturalComparer : IComparer<string>
+class DAQmxNameComparer : IComparer<string>
 {
     [DllImport("shlwapi.dll", CharSet = CharSet.Unicode)]
     static extern int StrCmpLogical(string x, string y);
