@@ -20,8 +20,9 @@ internal static partial class Program
                 PrintParts(host);
                 return 0;
             case "status": PrintStatus(host); return 0;
+            case "names": return ListNames(host, rest);
             default:
-                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status");
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status, names");
                 return 2;
         }
     }
