@@ -1,14 +1,8 @@
-using NationalInstruments.Compiler;
-using NationalInstruments.Compiler.Build.BuildSupport;
 using NationalInstruments.Core;
 using NationalInstruments.DynamicProperties;
-using NationalInstruments.InstrumentFramework;
-using NationalInstruments.PlatformFramework;
 using NationalInstruments.SourceModel;
-using NationalInstruments.SourceModel.Core;
 using NationalInstruments.SourceModel.Persistence;
 using NationalInstruments.VI.SourceModel;
-using NationalInstruments.VI.SourceModel.NodeConfiguration;
 
 namespace NationalInstruments.DAQmx.VI.SourceModel
 {

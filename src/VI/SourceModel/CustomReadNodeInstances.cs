@@ -1,5 +1,3 @@
-using NationalInstruments.DAQmx.SourceModel;
-
 namespace NationalInstruments.DAQmx.VI.SourceModel
 {
     /// <summary>

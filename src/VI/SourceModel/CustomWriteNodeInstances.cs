@@ -1,13 +1,8 @@
 using System;
 using System.ComponentModel.Composition;
-using NationalInstruments.Compiler;
-using NationalInstruments.PanelCommon;
 using NationalInstruments.SourceModel;
 using NationalInstruments.SourceModel.Envoys;
 using NationalInstruments.VI.SourceModel;
-using NationalInstruments.VI.SourceModel.Envoys;
-using NationalInstruments.VI.SourceModel.NodeConfiguration;
-using NationalInstruments.VI.SourceModel.Persistence;
 
 namespace NationalInstruments.DAQmx.VI.SourceModel
 {

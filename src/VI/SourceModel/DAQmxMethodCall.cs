@@ -4,6 +4,7 @@ using System.Xml.Linq;
 using NationalInstruments.Core;
 using NationalInstruments.SourceModel;
 using NationalInstruments.SourceModel.Persistence;
+using NationalInstruments.DAQmx.VI.Persistence;
 
 namespace NationalInstruments.DAQmx.VI.SourceModel
 {

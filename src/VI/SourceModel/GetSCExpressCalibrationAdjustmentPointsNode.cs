@@ -1,6 +1,5 @@
 using System.Xml;
 using System.Xml.Linq;
-using NationalInstruments.Compiler;
 using NationalInstruments.Core;
 using NationalInstruments.DynamicProperties;
 using NationalInstruments.SourceModel;

@@ -1,6 +1,4 @@
-using NationalInstruments.DAQmx.SourceModel;
 using NationalInstruments.DAQmx.VI.SourceModel;
-using NationalInstruments.DAQmx.SystemDesigner;
 using System;
 
 namespace NationalInstruments.DAQmx.VI.SourceModel
