@@ -19,8 +19,10 @@ internal static partial class Program
             case "parts":
                 PrintParts(host);
                 return 0;
+            case "open":
+                return Open(rest);
             default:
-                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts");
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, open");
                 return 2;
         }
     }
