@@ -20,8 +20,10 @@ internal static partial class Program
                 PrintParts(host);
                 return 0;
             case "status": PrintStatus(host); return 0;
+            case "open":
+                return Open(rest);
             default:
-                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status");
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status, open");
                 return 2;
         }
     }

@@ -30,7 +30,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         public override XName XmlElementName
         {
-            get { return XName.Get(ElementName, "http://www.vendor.example/DAQmx"); }
+            get { return XName.Get(ElementName, "http://www.ni.com/DAQmx"); }
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// Creates the node using the specified create info.
         /// </summary>
         /// <param name="elementCreateInfo">The element create info.</param>
-        [XmlParserFactoryMethodAttribute(ElementName, "http://www.vendor.example/DAQmx")]
+        [XmlParserFactoryMethodAttribute(ElementName, "http://www.ni.com/DAQmx")]
         public static CreateScaleNode Create(IElementCreateInfo elementCreateInfo)
         {
             var node = new CreateScaleNode();
