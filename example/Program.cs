@@ -19,8 +19,11 @@ internal static partial class Program
             case "parts":
                 PrintParts(host);
                 return 0;
+            case "palettes":
+                PrintPalettes(host, rest.Length > 0 ? rest[0] : "LabVIEW");
+                return 0;
             default:
-                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts");
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, palettes");
                 return 2;
         }
     }

@@ -1,5 +1,6 @@
 using System.ComponentModel.Composition;
 using NationalInstruments.Composition;
+using NationalInstruments.Core;
 using NationalInstruments.DAQmx.VI.SourceModel;
 using NationalInstruments.SourceModel;
 using NationalInstruments.VI.SourceModel;
@@ -28,7 +29,7 @@ namespace NationalInstruments.DAQmx.VI
             {
                 // Any product type other than MeasurementStudio falls back to the LabVIEW panel
                 // palette, so a new edition gets that palette unless it is added here.
-                var resource = SourceModelUtility.GetProductType(Host) == NationalInstruments.NIProductType.MeasurementStudio ? "MeasureFPPalette.xml" : "LabviewFPPalette.xml";
+                var resource = SourceModelUtility.GetProductType(Host) == NationalInstruments.ExecutionFramework.NextGenProductType.Measure ? "MeasureFPPalette.xml" : "LabviewFPPalette.xml";
                 // The prefix and file name together form a manifest resource name, so renaming or
                 // moving the XML file means this string has to change too.
                 return "NationalInstruments.DAQmx.Resources." + resource;

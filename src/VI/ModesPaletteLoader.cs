@@ -29,7 +29,7 @@ namespace NationalInstruments.DAQmx.VI
             {
                 // Any product type other than MeasurementStudio falls back to the LabVIEW modes
                 // palette, so a new edition gets that palette unless it is added here.
-                var resource = SourceModelUtility.GetProductType(Host) == NationalInstruments.NIProductType.MeasurementStudio ? "MeasureModesPalette.xml" : "LabviewModesPalette.xml";
+                var resource = SourceModelUtility.GetProductType(Host) == NationalInstruments.ExecutionFramework.NextGenProductType.Measure ? "MeasureModesPalette.xml" : "LabviewModesPalette.xml";
                 // The result is a manifest resource name, so the prefix must match the assembly's
                 // default namespace and resource folder exactly or the palette will not load.
                 return  "NationalInstruments.DAQmx.Resources." + resource;

@@ -25,9 +25,11 @@ namespace NationalInstruments.DataTypes
     }
 
     /// <summary>
-    /// A plug-in's provider of services for data types. Its members come with the type services.
+    /// A plug-in's provider of services for data types: the host asks it for a service of a type.
     /// </summary>
     public interface ITypeServiceProvider
     {
+        /// <summary>Answers the service <typeparamref name="T"/> for <paramref name="type"/>; an empty result when it has none.</summary>
+        QueryResult<T> QueryService<T>(NIType type) where T : class;
     }
 }
