@@ -1,6 +1,5 @@
 using NationalInstruments.Core;
 using NationalInstruments.DataTypes;
-using NationalInstruments.InstrumentFramework.DAQmx.SourceModel;
 using NationalInstruments.SourceModel;
 using NationalInstruments.SourceModel.Envoys;
 using NationalInstruments.VI.SourceModel;
@@ -29,7 +28,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             {
                 // Only a Task type gets the shared filter factory; other types get an empty
                 // result, not null.
-                if ((type.GetTypeDefinitionQualifiedName() == UdrClassTypes.TaskQualifiedName))
+                if ((type.GetTypeDefinitionQualifiedName() == UDRClassTypes.TaskQualifiedName))
                     return new QueryResult<T>(DAQmxTaskPropertyNodeFilterFactory.Singleton as T);
             }
             else if (typeof(T) == typeof(IContextPaletteItemsProvider))
