@@ -22,8 +22,9 @@ internal static partial class Program
             case "palettes":
                 PrintPalettes(host, rest.Length > 0 ? rest[0] : "LabVIEW");
                 return 0;
+            case "status": PrintStatus(host); return 0;
             default:
-                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, palettes");
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status, palettes");
                 return 2;
         }
     }
