@@ -19,11 +19,14 @@ internal static partial class Program
             case "parts":
                 PrintParts(host);
                 return 0;
+            case "palettes":
+                PrintPalettes(host, rest.Length > 0 ? rest[0] : "LabVIEW");
+                return 0;
             case "status": PrintStatus(host); return 0;
             case "open":
                 return Open(rest);
             default:
-                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status, open");
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status, open, palettes");
                 return 2;
         }
     }
