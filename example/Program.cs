@@ -19,10 +19,15 @@ internal static partial class Program
             case "parts":
                 PrintParts(host);
                 return 0;
+            case "palettes":
+                PrintPalettes(host, rest.Length > 0 ? rest[0] : "LabVIEW");
+                return 0;
             case "status": PrintStatus(host); return 0;
+            case "open":
+                return Open(rest);
             case "names": return ListNames(host, rest);
             default:
-                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status, names");
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status, open, palettes, names");
                 return 2;
         }
     }

@@ -202,25 +202,15 @@ namespace NationalInstruments.Linking
     using NationalInstruments.ExecutionFramework;
 
     /// <summary>
-    /// An element that names resources (a name control or constant).
+    /// The dependency of a name control or constant on the resource it names.
     /// </summary>
-    public interface IQualifiedSource
-    {
-    }
-
-    /// <summary>
-    /// The dependency of a name control on the resource it names.
-    /// </summary>
-    public sealed class NameControlResourceDependency
+    public sealed class NameControlResourceDependency : Dependency
     {
         /// <summary>Creates the dependency of <paramref name="source"/>.</summary>
         public NameControlResourceDependency(IQualifiedSource source)
+            : base(source)
         {
-            Source = source;
         }
-
-        /// <summary>Gets the element that depends on the resource.</summary>
-        public IQualifiedSource Source { get; }
     }
 
     /// <summary>
