@@ -124,7 +124,8 @@ namespace NationalInstruments.Composition
                 .FirstOrDefault(service => service != null);
         }
 
-        private static string[] Keywords(IDictionary<string, object> metadata) => Values<string>(metadata, "Keyword");
+        /// <summary>Gets the keywords that a part is bound to (<c>BindsToKeyword</c>), none when it names none.</summary>
+        internal static string[] Keywords(IDictionary<string, object> metadata) => Values<string>(metadata, "Keyword");
 
         // A metadata attribute that may be given more than once comes as an array of its values.
         private static TValue[] Values<TValue>(IDictionary<string, object> metadata, string key)

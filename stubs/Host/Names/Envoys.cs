@@ -199,13 +199,8 @@ namespace NationalInstruments.SourceModel.Envoys
         internal object CreateService(Type serviceType, Envoy envoy)
         {
             var factory = Factories.FirstOrDefault(f => (Type)f.Metadata["ServiceType"] == serviceType
-                && GetKeywords(f.Metadata).Any(keyword => envoy.BindingKeywords.Contains((BindingKeyword)keyword)));
+                && HostPartPicking.Keywords(f.Metadata).Any(keyword => envoy.BindingKeywords.Contains((BindingKeyword)keyword)));
             return factory?.Value.CreateService(envoy);
-        }
-
-        private static IEnumerable<string> GetKeywords(IDictionary<string, object> metadata)
-        {
-            return metadata.TryGetValue("Keyword", out var keywords) ? (IEnumerable<string>)keywords : Enumerable.Empty<string>();
         }
     }
 
