@@ -1,5 +1,5 @@
-/* Stand-in for the DAQ driver library: the driver calls that the plug-in declares (Lvai.Internal's
- * LvaiMethods, Api.Internal's Native), done on a simulated machine. The machine is the text file that
+/* Stand-in for the DAQ driver's adapter library: the driver calls that Lvai.Internal's LvaiMethods
+ * declares, done on a simulated machine. The machine is the text file that
  * the environment variable DAQMX_MACHINE_FILE names, else DAQMX_DEFAULT_MACHINE_FILE (the repo's
  * stubs/machine.txt, compiled in by the build); it is read on every call, so an edit shows at once.
  * Its header documents the format; this library reads the driver's records (the six name classes and
@@ -20,8 +20,6 @@
 #endif
 
 #define EXPORT __attribute__((visibility("default")))
-
-#define DRIVER_MAJOR_VERSION 1
 
 #define ERR_STRING_BUFFER_TOO_SMALL (-200228) /* the text does not fit: grow the buffer and call again */
 #define ERR_ARRAY_TOO_SMALL (-200234)         /* the ids do not fit: grow the array and call again */
@@ -403,7 +401,7 @@ EXPORT int32_t ngProject_HaveTaskResourcesChanged(uint32_t lvAppRef, int32_t *ch
     return 0;
 }
 
-/* ---- tasks by handle, and the driver's version ---- */
+/* ---- tasks by handle ---- */
 
 /* The plug-in creates no task, so this stand-in hands out no handle: it takes a non-null handle as a
  * task its caller created, and remembers the cleared ones, which then name no task. */
@@ -428,13 +426,4 @@ EXPORT int32_t DAQmxClearTask(void *taskHandle)
     }
     pthread_mutex_unlock(&project_lock);
     return result;
-}
-
-EXPORT int32_t DAQmxGetSysNIDAQMajorVersion(uint32_t *data)
-{
-    if (data == NULL) {
-        return ERR_NULL_ARGUMENT;
-    }
-    *data = DRIVER_MAJOR_VERSION;
-    return 0;
 }

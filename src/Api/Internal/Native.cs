@@ -9,7 +9,7 @@ namespace NationalInstruments.DAQmx.Api.Internal
     /// </summary>
     static class Native
     {
-        const string DriverLibrary = "daqmxdriver";
+        const string DriverLibrary = "daqmx";
 
         /// <summary>
         /// Gets the driver's major version.
