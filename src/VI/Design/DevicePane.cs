@@ -8,6 +8,7 @@ namespace NationalInstruments.DAQmx.VI.Design
     using System.Linq;
     using NationalInstruments.DAQmx.VI.SourceModel;
     using NationalInstruments.Design;
+    using NationalInstruments.ExecutionFramework;
 
     /// <summary>
     /// The documentation for the DAQmx Native Target popup pane object.
@@ -37,7 +38,7 @@ namespace NationalInstruments.DAQmx.VI.Design
             }
             
             var host = photelement.First().GetHost();
-            if (SourceModelUtility.GetProductType(host) == Variant.Unpacked)
+            if (SourceModelUtility.GetProductType(host) == NextGenProductType.MAX)
             {
                 return;
             }

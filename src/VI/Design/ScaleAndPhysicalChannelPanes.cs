@@ -4,6 +4,7 @@ using System.Linq;
 
 using NationalInstruments.Core;
 using NationalInstruments.Design;
+using NationalInstruments.ExecutionFramework;
 using NationalInstruments.MocCommon.SourceModel;
 using NationalInstruments.Shell;
 using NationalInstruments.SourceModel.Persistence;
@@ -37,7 +38,7 @@ namespace NationalInstruments.DAQmx.VI.Design
             // Real-time targets get no filter options and no migration, so their instance data is
             // left unchanged.
             if ( SourceModelUtility.GetProductType( instances.First().GetHost() )
-                    == ProductType.RealTime)
+                    == NextGenProductType.MAX)
                 return;
 
             // Migration runs before the commands are added, so they read settings already in the
@@ -81,7 +82,7 @@ namespace NationalInstruments.DAQmx.VI.Design
                 return;
 
             if (SourceModelUtility.GetProductType(instances.First().GetHost())
-                    == ProductType.RealTime)
+                    == NextGenProductType.MAX)
                 return;
 
             FilterSettings.MigrateLegacyFilterSettings(instances.First().InstanceData);

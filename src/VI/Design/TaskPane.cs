@@ -7,14 +7,17 @@ using NationalInstruments.Core;
 using NationalInstruments.SourceModel;
 using NationalInstruments.Composition;
 using NationalInstruments.Shell;
-using NativeTarget = NationalInstruments.NativeTarget.NativeTargetDefinition;
 using NationalInstruments.DAQmx.VI.SourceModel;
 using NationalInstruments.MocCommon.SourceModel;
 using NationalInstruments.SoftFrontPanel.Design;
 using NationalInstruments.Design;
+using NationalInstruments.ExecutionFramework;
 
 namespace NationalInstruments.DAQmx.VI.Design
 {
+    // Declared inside the namespace: at the top of the file the namespace NationalInstruments.NativeTarget would hide it.
+    using NativeTarget = NationalInstruments.NativeTarget.NativeTargetDefinition;
+
     /// <summary>
     /// Exported through MEF so the shell discovers this class as push command content.
     /// </summary>

@@ -43,6 +43,18 @@ namespace NationalInstruments.Shell
         /// </summary>
         Task<T> CreateNewDocumentAsync<T>(BindingKeyword documentType, Envoy container, CreateNewDocumentOptions options)
             where T : Document;
+
+        /// <summary>Gets what the shell shows of <paramref name="documentType"/>; null for a type it cannot make.</summary>
+        DocumentTypeInfo GetDocumentTypeInfo(BindingKeyword documentType);
+    }
+
+    /// <summary>
+    /// What the shell shows of a document type.
+    /// </summary>
+    public sealed class DocumentTypeInfo
+    {
+        /// <summary>Gets the large image; the host loads it with WPF, which does not run here: none.</summary>
+        public object LargeImage => null;
     }
 
     /// <summary>
@@ -71,6 +83,12 @@ namespace NationalInstruments.Shell
                 return Task.FromResult<T>(null);
             }
             return Task.FromResult(new Document(_project.AddTaskDocument(container, documentType.LocalName)) as T);
+        }
+
+        /// <inheritdoc/>
+        public DocumentTypeInfo GetDocumentTypeInfo(BindingKeyword documentType)
+        {
+            return _instruments.FactoryForInstrument(documentType.LocalName) == null ? null : new DocumentTypeInfo();
         }
     }
 }

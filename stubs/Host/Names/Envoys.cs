@@ -100,6 +100,17 @@ namespace NationalInstruments.SourceModel.Envoys
             return new QualifiedName(names);
         }
 
+        /// <summary>Gets the scope of the target that holds the item (the target itself for the target).</summary>
+        public TrueTargetScope GetOwningTrueTargetScope()
+        {
+            var envoy = this;
+            while (envoy.Parent != null)
+            {
+                envoy = envoy.Parent;
+            }
+            return new TrueTargetScope(envoy);
+        }
+
         /// <summary>Opens the document in an editor.</summary>
         public void EditDocument()
         {
@@ -141,6 +152,20 @@ namespace NationalInstruments.SourceModel.Envoys
             }
             return service as T;
         }
+    }
+
+    /// <summary>
+    /// The target that owns items of the project, as a scope.
+    /// </summary>
+    public sealed class TrueTargetScope
+    {
+        internal TrueTargetScope(Envoy envoy)
+        {
+            Envoy = envoy;
+        }
+
+        /// <summary>Gets the target's item.</summary>
+        public Envoy Envoy { get; }
     }
 
     /// <summary>
@@ -233,7 +258,7 @@ namespace NationalInstruments.SourceModel.Envoys
         public Project(ICompositionHost host)
         {
             Host = host;
-            Target = new Envoy(this, null, "My Computer", (BindingKeyword)TargetKeyword, default, (BindingKeyword)TargetKeyword);
+            Target = new Envoy(this, null, "My Computer", (BindingKeyword)TargetKeyword, default, (BindingKeyword)TargetKeyword, NativeTarget.NativeTargetDefinition.ModelDefinitionTypeKeyword);
         }
 
         /// <summary>Gets the host.</summary>
@@ -285,5 +310,19 @@ namespace NationalInstruments.SourceModel.Envoys
                 .Select(name => new Envoy(this, envoy, name, (BindingKeyword)FolderType, default));
             return documents.Concat(folders).ToList();
         }
+    }
+}
+
+namespace NationalInstruments.NativeTarget
+{
+    using NationalInstruments.Core;
+
+    /// <summary>
+    /// The definition of a native target (this computer is one).
+    /// </summary>
+    public static class NativeTargetDefinition
+    {
+        /// <summary>The keyword of a native target's model definition type.</summary>
+        public static readonly BindingKeyword ModelDefinitionTypeKeyword = (BindingKeyword)"NativeTarget";
     }
 }

@@ -24,6 +24,13 @@ namespace NationalInstruments.SoftFrontPanel.Design
     }
 
     /// <summary>
+    /// The host's helpers of soft front panels; their assembly holds the panels' images.
+    /// </summary>
+    public static class SoftFrontPanelUtilities
+    {
+    }
+
+    /// <summary>
     /// The soft front panels the host has.
     /// </summary>
     public interface ISoftFrontPanelProvider

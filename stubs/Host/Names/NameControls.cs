@@ -5,6 +5,7 @@ namespace NationalInstruments.ExecutionFramework
 {
     using System;
     using System.Collections.Generic;
+    using NationalInstruments.SourceModel;
 
     /// <summary>
     /// The data of one I/O name control or constant: its UDR namespace and class, and its
@@ -12,11 +13,45 @@ namespace NationalInstruments.ExecutionFramework
     /// </summary>
     public class InstanceDataDictionary : Dictionary<string, object>
     {
+        /// <summary>
+        /// Gets or sets a setting. While a transaction of the owning element's document is open,
+        /// the change is recorded in it (undo restores the setting, or its absence); outside one,
+        /// or without an owner, it is a plain write.
+        /// </summary>
+        public new object this[string key]
+        {
+            get => base[key];
+            set
+            {
+                if (Owner?.TransactionManager?.OpenTransaction != null)
+                {
+                    var old = TryGetValue(key, out var oldValue) ? (true, oldValue) : (false, null);
+                    Owner.TransactionRecruiter.EnlistPropertyItem(Owner, key, old, (true, value), (setting, reason) => Restore(key, setting), TransactionHints.Semantic);
+                }
+                base[key] = value;
+            }
+        }
+
         /// <summary>Gets or sets the UDR namespace ("Types.udr").</summary>
         public string UdrNamespace { get; set; }
 
         /// <summary>Gets or sets the UDR class ("Task", "Channel", ...).</summary>
         public string UdrClass { get; set; }
+
+        /// <summary>Gets or sets the control or constant whose data this is.</summary>
+        internal Element Owner { get; set; }
+
+        private void Restore(string key, (bool Present, object Value) setting)
+        {
+            if (setting.Present)
+            {
+                base[key] = setting.Value;
+            }
+            else
+            {
+                Remove(key);
+            }
+        }
     }
 
     /// <summary>

@@ -26,6 +26,9 @@ namespace NationalInstruments.SourceModel
         /// <summary>Gets the transaction manager of the element's document (set by <see cref="Init"/>).</summary>
         public TransactionManager TransactionManager { get; private set; }
 
+        /// <summary>Gets the definition the element belongs to (the owner of its history; null outside a project).</summary>
+        public Definition Definition => TransactionManager?.Owner;
+
         /// <summary>Gets the recruiter that enlists this element's changes in the open transaction.</summary>
         public TransactionRecruiter TransactionRecruiter => TransactionManager.Recruiter;
 

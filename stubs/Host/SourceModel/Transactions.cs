@@ -4,6 +4,7 @@ namespace NationalInstruments.SourceModel
 {
     using System;
     using System.Collections.Generic;
+    using NationalInstruments.Composition;
 
     /// <summary>What a change means to the host.</summary>
     public enum TransactionHints
@@ -45,6 +46,12 @@ namespace NationalInstruments.SourceModel
         {
             Recruiter = new TransactionRecruiter(this);
         }
+
+        /// <summary>Gets the host of the document (null for a document read outside a project).</summary>
+        public ICompositionHost Host { get; internal set; }
+
+        /// <summary>Gets the definition that owns the history (null for a document read outside a project).</summary>
+        public Definition Owner { get; internal set; }
 
         internal Transaction OpenTransaction { get; private set; }
 
