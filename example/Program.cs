@@ -26,8 +26,9 @@ internal static partial class Program
             case "open":
                 return Open(rest);
             case "names": return ListNames(host, rest);
+            case "panes": return PrintPanes(host, rest);
             default:
-                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status, open, palettes, names");
+                Console.Error.WriteLine($"Unknown verb '{verb}'. Verbs: parts, status, open, palettes, names, panes");
                 return 2;
         }
     }
