@@ -34,9 +34,7 @@ namespace NationalInstruments.DAQmx.Tests
                 Assert.Same(node, viewModel.Model);
                 Assert.Same(diagram, viewModel.EditControl);
 
-                // The view model names "NI.DAQmx:PaletteCategory.DAQmx"; the Diagram palette's category is
-                // "NI:DAQmx:Internal:PaletteCategory.DAQmx", so the context palette finds nothing.
-                Assert.Empty(((NodeViewModel)viewModel).ContextPaletteElements);
+                Assert.Equal("NI:DAQmx:Internal:PaletteCategory.DAQmx", Assert.Single(((NodeViewModel)viewModel).ContextPaletteElements).UniqueId);
             }
 
             Assert.Null(diagram.CreateViewModel(new NationalInstruments.Controls.SourceModel.IONameConstant(shell.Vi, "Task")));

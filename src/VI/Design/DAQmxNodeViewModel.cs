@@ -33,7 +33,7 @@ namespace NationalInstruments.DAQmx.VI.Design
             // The context palette always opens on the DAQmx category, whichever DAQmx node is
             // selected. The id has to match the category id that the palette definition exports,
             // or the palette comes up empty.
-            get { return ContextPaletteHelper.GetPaletteItemViewModelsByIds(new string[] { "NI.DAQmx:PaletteCategory.DAQmx" }, this.EditControl); }
+            get { return ContextPaletteHelper.GetPaletteItemViewModelsByIds(new string[] { "NI:DAQmx:Internal:PaletteCategory.DAQmx" }, this.EditControl); }
         }
 
         /// <summary>
