@@ -68,7 +68,7 @@ namespace NationalInstruments.DAQmx.Tests
         }
 
         [Fact]
-        public void ChangingTheVariantInATransactionIsUndoneAndRedoneOnTheFieldOnly()
+        public void ChangingTheVariantInATransactionIsUndoneAndRedoneWithItsTarget()
         {
             var document = Load("1.1.0d2", new XElement(Daq + "Read", new XAttribute("Instance", "ReadDigital1Chan1Samp1DBool")), new XElement(Daq + "Timing"));
             var read = (ReadNode)document.Elements[0];
@@ -81,7 +81,6 @@ namespace NationalInstruments.DAQmx.Tests
                 transaction.Commit();
             }
 
-            var changed = (read.Target, timing.Target);
             Assert.Equal("NI:DAQmx:Internal:Read.ReadAnalogNChanNSamp1DWfmDuration", read.SpecificKind);
             Assert.Equal("NI::DAQmx::Internal::DAQmx Timing (Handshaking).gvi", timing.Target.ToString());
             Assert.Equal("NI:DAQmx:Internal:Timing.TimingHandshaking", timing.SpecificKind);
@@ -90,11 +89,13 @@ namespace NationalInstruments.DAQmx.Tests
             Assert.Equal(CustomReadNodeInstances.Instance.ReadDigital1Chan1Samp1DBool, read.NodeInstance);
             Assert.Equal(TimingNodeInstances.Instance.TimingSampleClock, timing.NodeInstance);
             Assert.Equal("resources/nodes/daqmxtiming(sampleclock)", timing.GetResourcePath());
-            Assert.Equal(changed, (read.Target, timing.Target));
+            Assert.Equal("NI::DAQmx::Internal::DAQmx Read (Digital 1D Bool 1Chan 1Samp).gvi", read.Target.ToString());
+            Assert.Equal("NI::DAQmx::Internal::DAQmx Timing (Sample Clock).gvi", timing.Target.ToString());
 
             document.TransactionManager.Redo();
             Assert.Equal(CustomReadNodeInstances.Instance.ReadAnalogNChanNSamp1DWfmDuration, read.NodeInstance);
             Assert.Equal(TimingNodeInstances.Instance.TimingHandshaking, timing.NodeInstance);
+            Assert.Equal("NI::DAQmx::Internal::DAQmx Timing (Handshaking).gvi", timing.Target.ToString());
         }
 
         [Fact]

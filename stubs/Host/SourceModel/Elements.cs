@@ -136,8 +136,26 @@ namespace NationalInstruments.MocCommon.SourceModel
         public static readonly PropertySymbol TargetPropertySymbol = ExposeStaticProperty<MocCommonMethodCall>(
             "Target", m => m.Target, (m, v) => m.Target = (QualifiedName)v, PropertySerializers.QualifiedNameSerializer, null);
 
-        /// <summary>Gets or sets the qualified name of the called function.</summary>
-        public QualifiedName Target { get; set; }
+        private QualifiedName _target;
+
+        /// <summary>
+        /// Gets or sets the qualified name of the called function. While a transaction of the
+        /// element's document is open, the change is recorded in it (undo and redo restore the
+        /// target); outside one (construction, parsing) it is a plain write.
+        /// </summary>
+        public QualifiedName Target
+        {
+            get => _target;
+            set
+            {
+                if (TransactionManager?.OpenTransaction != null)
+                {
+                    TransactionRecruiter.EnlistPropertyItem(this, nameof(Target), _target, value, (v, reason) => _target = v, TransactionHints.Semantic);
+                }
+
+                _target = value;
+            }
+        }
     }
 }
 
