@@ -111,7 +111,7 @@ namespace NationalInstruments.DAQmx.Tests
         {
             using var shell = new TestShell();
             var viewModel = constant ? (NationalInstruments.Design.IViewModel)shell.Constant("Task") : shell.Control("Task");
-            var group = Assert.Single(Assert.Single(shell.Menu(viewModel)).Children);
+            var group = Assert.Single(shell.Menu(viewModel));
             var open = group.Children[1].Command;
 
             Assert.Same(TaskCommands.TaskContextMenuCommandGroup, group.Command);

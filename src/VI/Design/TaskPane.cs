@@ -118,7 +118,6 @@ namespace NationalInstruments.DAQmx.VI.Design
             if (cmd == null)
                 return;
 
-            using (context.AddConfigurationPaneContent())
             using (context.AddGroup (TaskCommands.TaskContextMenuCommandGroup))
             {
                 // Separators on both sides keep the open-panel command visually apart from
