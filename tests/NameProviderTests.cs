@@ -85,7 +85,7 @@ namespace NationalInstruments.DAQmx.Tests
         }
 
         [Fact]
-        public void ResourcesChangeForTasksOutsideLiveViewAndAfterAFilterEditOrAHardwareBatch()
+        public void ResourcesChangeForTasksOutsideLiveViewAndAfterAFilterEditAConfigurationChangeOrAHardwareBatch()
         {
             using var machine = new MachineFile(Records);
             using var host = CompositionTests.CreateHost();
@@ -97,6 +97,14 @@ namespace NationalInstruments.DAQmx.Tests
             Assert.False(provider.HaveResourcesChanged(devices, null));
 
             provider.SetHaveFiltersChanged(devices, true);
+            Assert.True(provider.HaveResourcesChanged(devices, null));
+            List(provider, devices);
+            Assert.False(provider.HaveResourcesChanged(devices, null));
+
+            // A change of the system configuration files (the monitor's watcher event) holds until the names are listed again.
+            typeof(DAQmxRefnumNameControlProvider).Assembly.GetType("NationalInstruments.DAQmx.VI.SourceModel.MxsChangeMonitor")
+                .GetMethod("ConfigurationChangeEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { null, null });
+            Assert.True(provider.HaveResourcesChanged(devices, null));
             Assert.True(provider.HaveResourcesChanged(devices, null));
             List(provider, devices);
             Assert.False(provider.HaveResourcesChanged(devices, null));

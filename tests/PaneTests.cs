@@ -71,7 +71,7 @@ namespace NationalInstruments.DAQmx.Tests
         }
 
         [Fact]
-        public void ChannelTypesAndCategoryAreStoredAsIntsThatMarkTheFiltersChanged()
+        public async System.Threading.Tasks.Task ChannelTypesAndCategoryAreStoredAsIntsThatMarkTheFiltersChanged()
         {
             using var shell = new TestShell();
             var channel = shell.Control("Channel");
@@ -80,6 +80,7 @@ namespace NationalInstruments.DAQmx.Tests
 
             var query = (ChoiceCommandParameter)shell.Query(IOControlFilterCommands.GlobalChannelTypeCommand, channel).Parameter;
             Assert.Equal((7, (object)IOType.All), (query.Choices.Count(), query.Chosen));
+            await provider.GetResourcesAsync(channel.InstanceData, null);
             Assert.False(provider.HaveResourcesChanged(channel.InstanceData, null));
 
             shell.Run(IOControlFilterCommands.GlobalChannelTypeCommand, channel, IOType.DigitalOutput);

@@ -13,12 +13,13 @@ namespace NationalInstruments.DAQmx.Tests
     public class TypeServiceTests
     {
         [Fact]
-        public void TheTaskTypeGetsTheFilterFactoryAndEveryTypeTheDAQmxContextPalette()
+        public void TheTaskAndScaleTypesGetTheFilterFactoryAndEveryTypeTheDAQmxContextPalette()
         {
             using var host = CompositionTests.CreateHost();
             var channel = new NIType(UDRClassTypes.ChannelQualifiedName);
 
             Assert.Same(DAQmxTaskPropertyNodeFilterFactory.Singleton, host.QueryTypeService<IUdrPropertyNodeFilterFactory>(new NIType(UDRClassTypes.TaskQualifiedName)));
+            Assert.Same(DAQmxTaskPropertyNodeFilterFactory.Singleton, host.QueryTypeService<IUdrPropertyNodeFilterFactory>(new NIType(new NationalInstruments.Core.QualifiedName(new[] { "NI", "DAQmx", "Types.udr", "Scale" }))));
             Assert.Null(host.QueryTypeService<IUdrPropertyNodeFilterFactory>(channel));
             Assert.Equal(new[] { SourceModelUtility.GetInstanceName("PaletteCategory", "DAQmx") }, host.QueryTypeService<IContextPaletteItemsProvider>(channel).PaletteItemIds);
         }

@@ -70,8 +70,8 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                     this.nodeInstance = value;
                     Target = CreateQualifiedName(AdjustDSACalibrationNodeInstances.GetImplementation(nodeInstance).NotLocalized());
 
-                    // Undo and redo restore only the field. Target follows from it only where it
-                    // is recomputed, as in the setter and the post-parse fixup.
+                    // Undo and redo restore the field here; the Target change above is recorded by
+                    // the host's transaction, which restores it with the field.
                     this.TransactionRecruiter.EnlistPropertyItem(this,
                         "Instance",
                         oldInstance,

@@ -198,8 +198,8 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
 
             // The live-hardware flag is cleared only after it has been read, so each completed
             // hardware batch forces exactly one refresh, shared across all instances of the
-            // control.
-            if (_liveHardwareUpdated || GetHaveFiltersChanged(instanceData))
+            // control. A system configuration change since this instance's last query also counts.
+            if (_liveHardwareUpdated || GetHaveFiltersChanged(instanceData) || !HasCurrentSystemChangeNumber(instanceData))
             {
                 _liveHardwareUpdated = false;
                 return true;

@@ -26,9 +26,9 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             // through to an empty result.
             if (typeof(T) == typeof(IUdrPropertyNodeFilterFactory))
             {
-                // Only a Task type gets the shared filter factory; other types get an empty
-                // result, not null.
-                if ((type.GetTypeDefinitionQualifiedName() == UDRClassTypes.TaskQualifiedName))
+                // Only the Task and Scale types get the shared filter factory; other types get an
+                // empty result, not null.
+                if ((type.GetTypeDefinitionQualifiedName() == UDRClassTypes.TaskQualifiedName) || (type.GetTypeDefinitionQualifiedName() == UDRClassTypes.ScaleQualifiedName))
                     return new QueryResult<T>(DAQmxTaskPropertyNodeFilterFactory.Singleton as T);
             }
             else if (typeof(T) == typeof(IContextPaletteItemsProvider))

@@ -54,7 +54,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                     // Target is recomputed before the undo item is enlisted, so the new
                     // implementation is already in place when the transaction records the change.
                     Target = CreateQualifiedName(GetCSeriesCalibrationAdjustmentPointsNodeInstances.GetImplementation(nodeInstance).NotLocalized());
-                    // The undo action restores only the field, not Target.
+                    // The undo action restores the field; the host's transaction restores Target.
                     TransactionRecruiter.EnlistPropertyItem(this, "Instance", oldValue, value, (v, _) => nodeInstance = v, TransactionHints.Semantic);
                 }
             }

@@ -14,7 +14,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
     {
         /// <summary>
         /// This follows GNamespaceIdentifiers in every qualified name built below, so changing it
-        /// moves both the task and channel lookups.
+        /// moves the task, channel and scale lookups.
         /// </summary>
         internal const string Namespace = "Types.udr";
 
@@ -42,6 +42,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         internal static readonly QualifiedName TaskQualifiedName = new QualifiedName(new List<string>(GNamespaceIdentifiers) { Namespace, TaskRefnumName });
         internal static readonly QualifiedName ChannelQualifiedName = new QualifiedName(new List<string>(GNamespaceIdentifiers) { Namespace, ChannelTagName });
+        internal static readonly QualifiedName ScaleQualifiedName = new QualifiedName(new List<string>(GNamespaceIdentifiers) { Namespace, ScaleTagName });
 
         internal static NIType GetDAQmxTask(Element element)
         {

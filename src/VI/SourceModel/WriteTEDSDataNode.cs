@@ -47,8 +47,8 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                     WriteTEDSDataNodeInstances.Instance oldNodeInstance = this.nodeInstance;
                     this.nodeInstance = value;
                     Target = CreateQualifiedName(LocalizationHelpers.NotLocalized(WriteTEDSDataNodeInstances.GetImplementation(nodeInstance)));
-                    // The undo/redo setter writes only the field, so Target is not recomputed when
-                    // this edit is undone or redone.
+                    // The undo/redo setter writes only the field; the host's transaction records the
+                    // Target set above and restores it when this edit is undone or redone.
                     TransactionRecruiter.EnlistPropertyItem(this, "Instance", oldNodeInstance, value, (v, reason) => this.nodeInstance = v, TransactionHints.Semantic);
                 }
             }
