@@ -65,16 +65,16 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
 
         public static bool HaveTaskResourcesChanged(uint lvAppRef)
         {
-            bool b = false;
+            bool changed = false;
             try
             {
-                LvaiException.ThrowOnError(LvaiMethods.ngProject_HaveTaskResourcesChanged(lvAppRef, ref b));
+                LvaiException.ThrowOnError(LvaiMethods.ngProject_HaveTaskResourcesChanged(lvAppRef, ref changed));
             }
             catch (DllNotFoundException ex)
             {
                 LvaiException.ThrowOnError(-50261, ex);
             }
-            return b;
+            return changed;
         }
     }
 

@@ -27,17 +27,17 @@ namespace NationalInstruments.DAQmx.VI.Design
         {
             // Only Device instances from Types.udr are shown. Other selected items are filtered
             // out.
-            var photelement = context.Selection.OfType<INameInstanceDataAccessor>().Where<INameInstanceDataAccessor>(vm => vm.InstanceData != null
+            var instances = context.Selection.OfType<INameInstanceDataAccessor>().Where<INameInstanceDataAccessor>(vm => vm.InstanceData != null
                     && vm.InstanceData.UdrNamespace == "Types.udr" 
                     && vm.InstanceData.UdrClass == "Device");
 
             // ensures single selection for the following properties, hence the HasExactly(1) check
-            if (!photelement.HasExactly(1))
+            if (!instances.HasExactly(1))
             {
                 return;
             }
             
-            var host = photelement.First().GetHost();
+            var host = instances.First().GetHost();
             if (SourceModelUtility.GetProductType(host) == NextGenProductType.MAX)
             {
                 return;
@@ -45,7 +45,7 @@ namespace NationalInstruments.DAQmx.VI.Design
 
             // Old filter settings are migrated before the commands read them, so that the checkbox
             // values reflect the current format.
-            FilterSettings.MigrateLegacyFilterSettings(photelement.First().InstanceData);
+            FilterSettings.MigrateLegacyFilterSettings(instances.First().InstanceData);
 
             using (context.AddConfigurationPaneContent())
             {

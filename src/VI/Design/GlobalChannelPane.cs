@@ -25,24 +25,24 @@ namespace NationalInstruments.DAQmx.VI.Design
         public override void CreateCommandContentForElement(ICommandPresentationContext context)
         {
             // This is the same as the device pane, but for Channel instances.
-            var photelement = context.Selection.OfType<INameInstanceDataAccessor>().Where<INameInstanceDataAccessor>(vm => vm.InstanceData != null
+            var instances = context.Selection.OfType<INameInstanceDataAccessor>().Where<INameInstanceDataAccessor>(vm => vm.InstanceData != null
                     && vm.InstanceData.UdrNamespace == "Types.udr" 
                     && vm.InstanceData.UdrClass == "Channel");
 
             // ensures single selection for the following properties, hence the HasExactly(1) check
-            if (!photelement.HasExactly(1))
+            if (!instances.HasExactly(1))
             {
                 return;
             }
             
-            var host = photelement.First().GetHost();
+            var host = instances.First().GetHost();
             
             if (SourceModelUtility.GetProductType(host) == NextGenProductType.MAX)
             {
                 return;
             }
 
-            FilterSettings.MigrateLegacyFilterSettings(photelement.First().InstanceData);
+            FilterSettings.MigrateLegacyFilterSettings(instances.First().InstanceData);
 
             using (context.AddConfigurationPaneContent())
             {

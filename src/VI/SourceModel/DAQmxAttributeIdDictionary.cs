@@ -15,7 +15,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         {
             // Holds the looked-up identifier. It is only read when TryGetValue reports a match, so
             // its value on a miss never matters.
-            int tcRValue;
+            int attributeId;
             // A single TryGetValue call does the lookup once instead of a ContainsKey check
             // followed by the indexer. A null key makes the dictionary throw ArgumentNullException
             // rather than return -1, so callers must pass a non-null string. An empty or unknown
@@ -23,11 +23,11 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             // upper and lower case apart, so "ai_max_17dd" does not find "AI_Max_17DD". Keys are
             // also matched whole, so the hex suffix is needed: "AI_Max" alone misses even though
             // "AI_Max_17DD" is present.
-            if (_dict.TryGetValue(key, out tcRValue))
+            if (_dict.TryGetValue(key, out attributeId))
             {
                 // Every value in the table is a positive integer, so any result from this branch
                 // is above zero and cannot be confused with the -1 miss value.
-                return tcRValue;
+                return attributeId;
             }
 
             // -1 is the not-found result. No entry maps to a negative number, so callers can test

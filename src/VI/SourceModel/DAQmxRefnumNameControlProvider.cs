@@ -104,10 +104,10 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         public static QualifiedName ConvertDisplayTextToRelativeQualifiedName(string text)
         {
-            string[] slashes = { "::" };
+            string[] separators = { "::" };
             // Empty segments are removed, so "A::::B" gives two words; an empty or all-separator
             // text leaves no words, and indexing the last word then throws.
-            string[] words = text.Split(slashes, StringSplitOptions.RemoveEmptyEntries);
+            string[] words = text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
             try
             {
                 // ChangeExtension rejects some characters with ArgumentException; in that case
@@ -227,16 +227,16 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             if ((instanceData.UdrClass == "Task") && (taskDisplayCategory != TaskDisplayCategory.MAXItems))
             {
                 //FP No longer comes in containers so we don't have to filter with search terms
-                var modelDefinitionTypes = GetDAQmxTaskEnvoys();
+                var taskEnvoys = GetDAQmxTaskEnvoys();
                 string instrumentFilterType = IOControlFilter.LookupValue<String>(instanceData, "InstrumentFilter", null);
                 // The instrument filter applies only when the category is project items; with All,
                 // every DAQmx task in the project is listed.
                 if ((taskDisplayCategory == TaskDisplayCategory.ProjectItems) && !String.IsNullOrEmpty(instrumentFilterType))
                 {
-                    modelDefinitionTypes = modelDefinitionTypes.Where(e => e.OverridingModelDefinitionType == (BindingKeyword)instrumentFilterType);
+                    taskEnvoys = taskEnvoys.Where(e => e.OverridingModelDefinitionType == (BindingKeyword)instrumentFilterType);
                 }
 
-                resources = modelDefinitionTypes.Select(e => new IONameControlResource(GetProjectTaskCategoryName(e), true, GetInstrumentDropdownIcon(e), TaskDocument.ConvertRelativeQualifiedNameToDisplayName(e.MakeRelativeDependencyName()))).Distinct();
+                resources = taskEnvoys.Select(e => new IONameControlResource(GetProjectTaskCategoryName(e), true, GetInstrumentDropdownIcon(e), TaskDocument.ConvertRelativeQualifiedNameToDisplayName(e.MakeRelativeDependencyName()))).Distinct();
             }
 
             //Get templates from the system, but don't get them if we only want tasks
@@ -247,11 +247,11 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                 // check.
                 SetSystemChangeNumber(instanceData, MxsChangeMonitor.GetInstance.GetSystemChangeNumber());
                 SetHaveFiltersChanged(instanceData, false);
-                var status = GetFilteredSystemResourceNames(instanceData);
+                var systemResourceNames = GetFilteredSystemResourceNames(instanceData);
                 // System names that match a task already persisted in the project are dropped, so
                 // a task isn't listed twice under two categories.
                 var persistedTaskNames = this.GetDAQmxTaskEnvoys().Select(e => Path.GetFileNameWithoutExtension(e.Name.Last)).ToList();
-                var systemTemplatesAndDevices = status.Except(persistedTaskNames).Select(s => new IONameControlResource(GetSystemResourceCategoryName(instanceData), false, null, s));
+                var systemTemplatesAndDevices = systemResourceNames.Except(persistedTaskNames).Select(s => new IONameControlResource(GetSystemResourceCategoryName(instanceData), false, null, s));
                 resources = resources.Concat(systemTemplatesAndDevices);
             }
 

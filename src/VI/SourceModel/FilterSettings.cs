@@ -204,14 +204,14 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
 
         private static void MigrateLegacyProjectFilterSettings(InstanceDataDictionary instanceData)
         {
-            if (instanceData.TryGetValue(IOControlFilter.LegacyProjectFilterKey, out var translatedLegacyValue))
+            if (instanceData.TryGetValue(IOControlFilter.LegacyProjectFilterKey, out var legacyValue))
             {
                 instanceData.Remove(IOControlFilter.LegacyProjectFilterKey);
 
                 TaskDisplayCategory taskDisplayCategory;
                 // Legacy 1 maps to ProjectItems, 2 maps to MAXItems, and any other value maps to
                 // All; the result is stored as an int. The stored value must unbox as uint.
-                switch ((uint)translatedLegacyValue)
+                switch ((uint)legacyValue)
                 {
                     case 1u:
                         taskDisplayCategory = TaskDisplayCategory.ProjectItems;
@@ -350,7 +350,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                     // The Channel filter is the IOType value itself, not a bit mask.
                     return (uint)IOControlFilter.LookupValue<IOType>(instanceData, IOControlFilter.GlobalChannelTypeKey, IOType.All);
                 default:
-                    return (uint)0x7FFF;
+                    return 0x7FFF;
             }
         }
 
