@@ -39,7 +39,7 @@ internal static partial class Program
                 if (resource.Category != category)
                 {
                     category = resource.Category;
-                    Console.WriteLine($"{category}");
+                    Console.WriteLine(category);
                 }
                 Console.WriteLine($"  {resource.Text}");
             }

@@ -41,7 +41,7 @@ namespace NationalInstruments.DAQmx.Tests
 
                 var counterOutput = dropDown.Children.Single(c => c.Command.LabelTitle == "Counter Output").Command;
                 shell.Run(counterOutput, constant);
-                Assert.Equal("Untitled 1", ((TagRefnum)((IONameConstant)constant.Model).Data).Tag);
+                Assert.Equal("Untitled 1", ((TagRefnum)constant.Model.Data).Tag);
                 Assert.Equal("Untitled 1.task", shell.Project.EditedDocuments.Single().ToString());
                 Assert.Equal("NationalInstruments.InstrumentFramework.CounterOutput", ((DAQmxRefnumNameControlProvider)constant.Provider).GetDAQmxTaskEnvoys().Single(e => e.Name.Last == "Untitled 1.task").OverridingModelDefinitionType.LocalName);
             }

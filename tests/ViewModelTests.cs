@@ -1,7 +1,6 @@
 using System.Linq;
 using NationalInstruments.DAQmx.VI.Design;
 using NationalInstruments.DAQmx.VI.SourceModel;
-using NationalInstruments.Design;
 using NationalInstruments.MocCommon.Design;
 using NationalInstruments.SourceModel;
 using NationalInstruments.VI.Design;
@@ -34,7 +33,7 @@ namespace NationalInstruments.DAQmx.Tests
                 Assert.Same(node, viewModel.Model);
                 Assert.Same(diagram, viewModel.EditControl);
 
-                Assert.Equal("NI:DAQmx:Internal:PaletteCategory.DAQmx", Assert.Single(((NodeViewModel)viewModel).ContextPaletteElements).UniqueId);
+                Assert.Equal("NI:DAQmx:Internal:PaletteCategory.DAQmx", Assert.Single(viewModel.ContextPaletteElements).UniqueId);
             }
 
             Assert.Null(diagram.CreateViewModel(new NationalInstruments.Controls.SourceModel.IONameConstant(shell.Vi, "Task")));

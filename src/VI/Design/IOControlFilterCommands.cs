@@ -27,7 +27,7 @@ namespace NationalInstruments.DAQmx.VI.Design
 	internal static class IOControlFilterCommands
 	{
 		// IO Controls Filter
-		internal static readonly ICommandEx IOControlFilterSettingsGroup = new ShellSelectionRelayCommand((ShellSelectionRelayCommand.ExecuteHandler)null)
+		internal static readonly ICommandEx IOControlFilterSettingsGroup = new ShellSelectionRelayCommand(null)
 		{
 			LabelTitle = LocalizedStrings.IOControlFilterSettingsGroup,
 			Weight = 0.1,

@@ -130,14 +130,10 @@ namespace NationalInstruments.DAQmx.VI.Design
 
         private static IEnumerable<ICommandEx> GetCommands(ICompositionHost host)
         {
-            IEnumerable<ICommandEx> allCommands;
-
             // Only panels that pass the unsupported-panel filter become commands, kept in the
             // provider's order; one create command is made per remaining panel.
-            allCommands = TaskCommands.FilterUnsupportedSoftFrontPanels(host.GetSharedExportedValue<ISoftFrontPanelProvider>().OrderedSoftFrontPanels).Select(
+            return TaskCommands.FilterUnsupportedSoftFrontPanels(host.GetSharedExportedValue<ISoftFrontPanelProvider>().OrderedSoftFrontPanels).Select(
                 sfp => TaskCommands.CreateCommandForTaskCreateSfp(sfp.Value));
-
-            return allCommands;
         }
 
         // Constructs the large configuration pane button used by the "Task Open or Create" command.
@@ -163,7 +159,7 @@ namespace NationalInstruments.DAQmx.VI.Design
             // adds the dropdown but marks it as having no entries.
             group.SetParameter(commands.Any());
 
-            using (context.AddGroup(group, (ICommandVisualLayoutFactory) dropdownLayoutFactory))
+            using (context.AddGroup(group, dropdownLayoutFactory))
             {
                 //  Loop through the commands and add them to the created group
                 foreach (ICommandEx command in commands)
@@ -181,7 +177,7 @@ namespace NationalInstruments.DAQmx.VI.Design
     {
         internal static ViewModelImageData GetViewModelImageData(NodeViewModel viewModel, string resourcePath)
         {
-            var imageData = new ViewModelImageData((ElementViewModel)viewModel)
+            var imageData = new ViewModelImageData(viewModel)
             {
                 HorizontalAlignment = System.Windows.HorizontalAlignment.Stretch,
                 VerticalAlignment = System.Windows.VerticalAlignment.Stretch,

@@ -139,7 +139,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         internal static readonly PropertySymbol NodeInstancePropertySymbol =
             ExposeStaticProperty<AdjustFieldDAQCalibrationNode>("Instance",
-                obj => (object) obj.nodeInstance, (obj, value) => obj.nodeInstance = (AdjustFieldDAQCalibrationNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<AdjustFieldDAQCalibrationNodeInstances.Instance>(),
+                obj => obj.nodeInstance, (obj, value) => obj.nodeInstance = (AdjustFieldDAQCalibrationNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<AdjustFieldDAQCalibrationNodeInstances.Instance>(),
                 AdjustFieldDAQCalibrationNodeInstances.Instance.AdjustFieldDAQCalibration11613);
         #endregion
     }

@@ -136,7 +136,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         internal static readonly PropertySymbol NodeInstancePropertySymbol =
             ExposeStaticProperty<AdjustSCExpressCalibrationNode>("Instance",
-                obj => (object) obj.nodeInstance, (obj, value) => obj.nodeInstance = (AdjustSCExpressCalibrationNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<AdjustSCExpressCalibrationNodeInstances.Instance>(),
+                obj => obj.nodeInstance, (obj, value) => obj.nodeInstance = (AdjustSCExpressCalibrationNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<AdjustSCExpressCalibrationNodeInstances.Instance>(),
                 AdjustSCExpressCalibrationNodeInstances.Instance.AdjustSCExpressCalibration4300);
         #endregion
     }

@@ -133,7 +133,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         internal static readonly PropertySymbol NodeInstancePropertySymbol =
             ExposeStaticProperty<AdjustSCXICalibrationNode>("Instance",
-                obj => (object) obj.nodeInstance, (obj, value) => obj.nodeInstance = (AdjustSCXICalibrationNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<AdjustSCXICalibrationNodeInstances.Instance>(),
+                obj => obj.nodeInstance, (obj, value) => obj.nodeInstance = (AdjustSCXICalibrationNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<AdjustSCXICalibrationNodeInstances.Instance>(),
                 AdjustSCXICalibrationNodeInstances.Instance.AdjustSCXICalibration1102);
         #endregion
     }

@@ -134,7 +134,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         internal static readonly PropertySymbol NodeInstancePropertySymbol =
             ExposeStaticProperty<ConfigureWatchdogExpirationStatesNode>("Instance",
-                obj => (object) obj.nodeInstance, (obj, value) => obj.nodeInstance = (ConfigureWatchdogExpirationStatesNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<ConfigureWatchdogExpirationStatesNodeInstances.Instance>(),
+                obj => obj.nodeInstance, (obj, value) => obj.nodeInstance = (ConfigureWatchdogExpirationStatesNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<ConfigureWatchdogExpirationStatesNodeInstances.Instance>(),
                 ConfigureWatchdogExpirationStatesNodeInstances.Instance.ConfigureWatchdogExpirationStatesAnalogOutput);
         #endregion
     }

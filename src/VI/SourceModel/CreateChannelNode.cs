@@ -136,7 +136,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         internal static readonly PropertySymbol NodeInstancePropertySymbol =
             ExposeStaticProperty<CreateChannelNode>("Instance",
-                obj => (object) obj.nodeInstance, (obj, value) => obj.nodeInstance = (CreateChannelNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<CreateChannelNodeInstances.Instance>(),
+                obj => obj.nodeInstance, (obj, value) => obj.nodeInstance = (CreateChannelNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<CreateChannelNodeInstances.Instance>(),
                 CreateChannelNodeInstances.Instance.CreateChannelAIVoltageBasic);
         #endregion
     }

@@ -125,7 +125,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         internal static readonly PropertySymbol NodeInstancePropertySymbol =
             ExposeStaticProperty<CreateScaleNode>("Instance",
-                obj => (object) obj.nodeInstance, (obj, value) => obj.nodeInstance = (CreateScaleNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<CreateScaleNodeInstances.Instance>(),
+                obj => obj.nodeInstance, (obj, value) => obj.nodeInstance = (CreateScaleNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<CreateScaleNodeInstances.Instance>(),
                 CreateScaleNodeInstances.Instance.CreateScaleLinear);
         #endregion
     }

@@ -135,7 +135,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         internal static readonly PropertySymbol NodeInstancePropertySymbol =
             ExposeStaticProperty<CreateTimingSourceNode>("Instance",
-                obj => (object) obj.nodeInstance, (obj, value) => obj.nodeInstance = (CreateTimingSourceNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<CreateTimingSourceNodeInstances.Instance>(),
+                obj => obj.nodeInstance, (obj, value) => obj.nodeInstance = (CreateTimingSourceNodeInstances.Instance) value, PropertySerializers.CreateEnumSerializer<CreateTimingSourceNodeInstances.Instance>(),
                 CreateTimingSourceNodeInstances.Instance.CreateTimingSourceControlLoopFromTask);
         #endregion
     }
