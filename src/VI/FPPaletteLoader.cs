@@ -27,7 +27,7 @@ namespace NationalInstruments.DAQmx.VI
         {
             get
             {
-                // Any product type other than MeasurementStudio falls back to the LabVIEW panel
+                // Any product type other than Measure falls back to the LabVIEW panel
                 // palette, so a new edition gets that palette unless it is added here.
                 var resource = SourceModelUtility.GetProductType(Host) == NationalInstruments.ExecutionFramework.NextGenProductType.Measure ? "MeasureFPPalette.xml" : "LabviewFPPalette.xml";
                 // The prefix and file name together form a manifest resource name, so renaming or

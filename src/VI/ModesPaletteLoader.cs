@@ -27,7 +27,7 @@ namespace NationalInstruments.DAQmx.VI
         {
             get
             {
-                // Any product type other than MeasurementStudio falls back to the LabVIEW modes
+                // Any product type other than Measure falls back to the LabVIEW modes
                 // palette, so a new edition gets that palette unless it is added here.
                 var resource = SourceModelUtility.GetProductType(Host) == NationalInstruments.ExecutionFramework.NextGenProductType.Measure ? "MeasureModesPalette.xml" : "LabviewModesPalette.xml";
                 // The result is a manifest resource name, so the prefix must match the assembly's

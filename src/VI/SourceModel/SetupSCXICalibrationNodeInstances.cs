@@ -1,7 +1,7 @@
 namespace NationalInstruments.DAQmx.VI.SourceModel
 {
     /// <summary>
-    /// Provides access to the SetupSCXICalibration svv file for each node.
+    /// Provides access to the SetupSCXICalibration gvi file for each node.
     /// </summary>
     internal static class SetupSCXICalibrationNodeInstances
     {
